@@ -73,7 +73,7 @@ public class HcDressManTest : MonoBehaviour
         // Null on the first try-on.
         Destroy(mCurCloth);
 
-        mCurCloth = Instantiate(prefab) as GameObject;
+        mCurCloth = Instantiate(prefab);
         // Parented so the garment turns with the model, then its local pose is reset to sit on it.
         mCurCloth.transform.parent = transform;
         mCurCloth.transform.localPosition = Vector3.zero;
